@@ -604,7 +604,7 @@ namespace PhosIndexCalcV2
             this.documentLink.TabIndex = 38;
             this.documentLink.TabStop = true;
             this.documentLink.Text = "documentLink";
-            this.documentLink.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            this.documentLink.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.documentLink.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.documentLink_LinkClicked);
             // 
             // label6

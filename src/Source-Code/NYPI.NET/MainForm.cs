@@ -302,7 +302,7 @@ namespace PhosIndexCalcV2
                 int id = int.Parse(selectedItem.SubItems[(int)ResultsListView.Columns.Count-1].Text);
                 if (isCopy)
                 {
-                    ListViewItem listViewItemCopy = (ListViewItem)ResultsListView.SelectedItems[0].Clone();
+                    ListViewItem listViewItemCopy = new(selectedItem.SubItems.Cast<ListViewItem.ListViewSubItem>().Select(subItem => subItem.Text).ToArray());
 
                     int newId = _id++;
 

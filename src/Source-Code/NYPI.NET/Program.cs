@@ -1,0 +1,21 @@
+using System;
+using System.Windows.Forms;
+
+#nullable enable
+
+namespace PhosIndexCalcV2
+{
+    internal static class Program
+    {
+        /// <summary>
+        /// The main entry point for the application.
+        /// </summary>
+        [STAThread]
+        private static void Main()
+        {
+            Application.EnableVisualStyles();
+            Application.SetCompatibleTextRenderingDefault(false);
+            Application.Run(new MainForm());
+        }
+    }
+}
