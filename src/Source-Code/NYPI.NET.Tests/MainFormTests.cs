@@ -58,15 +58,27 @@ namespace PhosIndexCalcV2.Tests
         [Fact]
         public void Start_LoadsTitleLabelsChoicesAndLinkFromWorkbook()
         {
-            Assert.Equal("NY-PI 2.0 Phosphorus Index Calculator", _form.Text);
-            Assert.Equal("Flooding Frequency", Find<Label>("FloodFrequencyLabel").Text);
-            Assert.Equal("Erosion (RUSLE2, tons/acre/yr)", Find<Label>("ErosionLabel").Text);
+            // sheet: label text, then the choices in workbook order
+            string[][] sheets =
+            {
+                new[] { "SoilTestP", "Soil Test P (Morgan, lbs P/acre)", "0 - 39 lbs P/acre", "40 - 100 lbs P/acre", "101 - 160 lbs P/acre", "Over 160 lbs P/acre" },
+                new[] { "FloodFrequency", "Flooding Frequency", "None or rare", "Occasional", "Frequent" },
+                new[] { "FlowDistance", "Flow Distance to Stream", "0 - 100 ft", "101 - 300 ft", "301 - 500 ft", "501 - 1,000 ft", "1,001 - 2,500 ft", "Over 2,500 ft" },
+                new[] { "ConcFlow", "Concentrated Flow", "None", "Present, treated", "Present, untreated" },
+                new[] { "HydrologicGroup", "Hydrologic Soil Group", "A", "B", "C", "D" },
+                new[] { "VegetatedBuffer", "Vegetated Buffer", "None", "35 - 99 ft", "100 ft or wider" },
+                new[] { "Erosion", "Erosion (RUSLE2, tons/acre/yr)", "Less than 1", "1 - 3", "3.1 - 5", "Over 5" },
+                new[] { "Method", "Application Method", "Surface applied, not incorporated", "Surface applied, 35 ft vegetated setback", "Surface applied, 100 ft setback", "Incorporated within 24 hours", "Injected" },
+                new[] { "Timing", "Application Timing", "Fall or winter, no growing crop", "Early spring, before planting", "Growing crop or cover crop" },
+            };
 
-            ComboBox flowDistance = Find<ComboBox>("FlowDistanceComboBox");
-            string[] choices = flowDistance.Items.Cast<object>().Select(flowDistance.GetItemText).ToArray();
-            Assert.Equal(new[] { "0 - 100 ft", "101 - 300 ft", "301 - 500 ft", "501 - 1,000 ft", "1,001 - 2,500 ft", "Over 2,500 ft" }, choices);
-            Assert.Equal(4, Find<ComboBox>("SoilTestPComboBox").Items.Count);
-            Assert.Equal("Injected", Find<ComboBox>("MethodComboBox").GetItemText(Find<ComboBox>("MethodComboBox").Items[4]));
+            Assert.Equal("NY-PI 2.0 Phosphorus Index Calculator", _form.Text);
+            foreach (string[] sheet in sheets)
+            {
+                ComboBox comboBox = Find<ComboBox>($"{sheet[0]}ComboBox");
+                Assert.Equal(sheet[1], Find<Label>($"{sheet[0]}Label").Text);
+                Assert.Equal(sheet.Skip(2), comboBox.Items.Cast<object>().Select(comboBox.GetItemText));
+            }
 
             LinkLabel link = Find<LinkLabel>("Cornell Nutrient Management Spear Program");
             Assert.Equal("http://nmsp.cals.cornell.edu", link.Tag);
