@@ -667,7 +667,7 @@ namespace PhosIndexCalcV2
             try
             {
                 string path = ((LinkLabel)sender).Tag.ToString();
-                Process.Start(path);
+                Process.Start(new ProcessStartInfo(path) { UseShellExecute = true });
             }
             catch (Exception ex)
             {
