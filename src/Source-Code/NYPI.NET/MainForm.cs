@@ -278,7 +278,7 @@ namespace PhosIndexCalcV2
 
             string soilTestPText = (FindControlRecursive(this, "SoilTestPComboBox") as ComboBox).Text;
 
-            string outputString = piv2Calc.GetCoeffienctString();
+            string outputString = piv2Calc.GetCoefficientString();
 
             LayoutIndexes layoutIndexes = new()
             {

@@ -51,7 +51,7 @@ namespace PhosIndexCalcV2.Classes
                 $"Final Score: {pIndex}";
         }
 
-        public string GetCoeffienctString()
+        public string GetCoefficientString()
         {
             return _coefficientString;
         }
