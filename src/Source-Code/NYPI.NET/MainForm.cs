@@ -17,7 +17,6 @@ namespace PhosIndexCalcV2
         #region Local Variables
 
         private int? _idColumnIndex = -1;
-        private float _flowDistanceCoefficient = -1;
 
         private int _fieldCounter;
         private List<WorkbookSheet> _WorkbookSheets = new();
@@ -275,8 +274,6 @@ namespace PhosIndexCalcV2
                 fieldName = $"Field {_fieldCounter}";
                 FieldNameTextBox.Text = fieldName;
             }
-
-            string soilTestPText = (FindControlRecursive(this, "SoilTestPComboBox") as ComboBox).Text;
 
             string outputString = piv2Calc.GetCoefficientString();
 
