@@ -88,11 +88,11 @@ namespace PhosIndexCalcV2
                 }
                 else if (tag == "FieldName")
                 {
-                    column.Width = (int)((float)column.Width * 1.5);
+                    column.Width = (int)(column.Width * 1.5);
                 }
                 else
                 {
-                    column.Width = (int)((float)column.Width * 1.25);
+                    column.Width = (int)(column.Width * 1.25);
                 }
 
                 width += column.Width;
@@ -135,7 +135,7 @@ namespace PhosIndexCalcV2
                 MessageBox.Show("IndexCoefficients.xls reference file missing or corrupted");
             }
 
-            copyButton.Text = $"Calc {"➜"} Copy";
+            copyButton.Text = "Calc ➜ Copy";
 
         }
 
@@ -296,7 +296,7 @@ namespace PhosIndexCalcV2
             if (ResultsListView.SelectedItems.Count > 0)
             {
                 ListViewItem selectedItem = ResultsListView.SelectedItems[0]!;
-                int id = int.Parse(selectedItem.SubItems[(int)ResultsListView.Columns.Count-1].Text);
+                int id = int.Parse(selectedItem.SubItems[ResultsListView.Columns.Count-1].Text);
                 if (isCopy)
                 {
                     ListViewItem listViewItemCopy = new(selectedItem.SubItems.Cast<ListViewItem.ListViewSubItem>().Select(subItem => subItem.Text).ToArray());
@@ -327,7 +327,7 @@ namespace PhosIndexCalcV2
                     selectedItem.SubItems[index++].Text = $"{pPrime}";
                     selectedItem.SubItems[index++].Text = $"{rawScore}";
                     selectedItem.SubItems[index++].Text = $"{fPrime}";
-                    selectedItem.SubItems[index++].Text = $"{(int)pIndex}";
+                    selectedItem.SubItems[index++].Text = $"{pIndex}";
                     selectedItem.SubItems[index++].Text = risk;
                     selectedItem.SubItems[index++].Text = approach;
                     selectedItem.SubItems[index].Text = id.ToString();
@@ -351,7 +351,7 @@ namespace PhosIndexCalcV2
                     $"{pPrime}",
                     $"{rawScore}",
                     $"{fPrime}",
-                    $"{(int)pIndex}",
+                    $"{pIndex}",
                     risk,
                     approach,
                     $"{_id}"});
