@@ -16,7 +16,7 @@ namespace PhosIndexCalcV2
     {
         #region Local Variables
 
-        private int? _idColumnIndex = -1;
+        private int _idColumnIndex = -1;
 
         private int _fieldCounter;
         private List<WorkbookSheet> _WorkbookSheets = new();
@@ -307,7 +307,7 @@ namespace PhosIndexCalcV2
                     listViewItemCopy.SubItems[0].Text = fieldName;
 
                     // Set _id into listview
-                    listViewItemCopy.SubItems[(int)_idColumnIndex!].Text = newId.ToString();
+                    listViewItemCopy.SubItems[_idColumnIndex].Text = newId.ToString();
 
                     ResultsListView.Items.Add(listViewItemCopy);
 
@@ -410,7 +410,7 @@ namespace PhosIndexCalcV2
 
             ListViewItem listViewItem = ResultsListView.SelectedItems[0];
 
-            int id = int.Parse(listViewItem.SubItems[(int)_idColumnIndex!].Text);
+            int id = int.Parse(listViewItem.SubItems[_idColumnIndex].Text);
 
             ResultsListView.Items.Remove(listViewItem);
 
@@ -591,7 +591,7 @@ namespace PhosIndexCalcV2
             }
 
             ListViewItem listViewItem = ResultsListView.SelectedItems[0];
-            int id = int.Parse(listViewItem.SubItems[(int)_idColumnIndex!].Text);
+            int id = int.Parse(listViewItem.SubItems[_idColumnIndex].Text);
             var layoutIndexes = _Layouts.Where(s => s.Id == id).SingleOrDefault();
             SetLayoutByIndex(layoutIndexes);
             SetTextBoxResults(layoutIndexes.OutputString);
